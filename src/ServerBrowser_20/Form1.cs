@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
@@ -28,6 +34,15 @@ namespace ServerBrowser_20
 
         bool MasterUpdate = false;   
 
+        UdpClient QuerySocket;
+        // The queries still out: each answer is matched to the first one sent to its address.
+        List<(string IP, ushort Port, IPEndPoint Address, int Sent)> PendingQueries = new List<(string IP, ushort Port, IPEndPoint Address, int Sent)>();
+
+        UdpClient MasterSocket;
+        unsafe CRegularPool* MasterPool;
+        ushort MasterTicks = 0;
+        bool[] ListFetched = new bool[3];
+
         public frmFavorites FavoritesAdd;
         public frmServerInformation ServerInfo;
         public frmPassword Password;
@@ -47,6 +62,137 @@ namespace ServerBrowser_20
         unsafe sbyte* ConvertString(string Value)
         {
             return (sbyte*)Marshal.StringToHGlobalAnsi(Value).ToPointer();
+        }
+
+        /// <summary>
+        /// Sends QUERY to a server (IP or DNS name) and counts it in the current round. ListRefresh
+        /// marks one query of a list refresh, so the status bar counts the round; NewRound starts a
+        /// new round and drops the queries still out; Selected marks the query of the selected row.
+        /// A query that can't be sent stays counted, so the round ends in the timeout.
+        /// </summary>
+        void QueryIP(string IP, string Port, bool ListRefresh, bool NewRound, bool Selected)
+        {
+            if (NewRound)
+            {
+                PendingQueries.Clear();
+                ExpectedResults = 0;
+                RespondedResults = 0;
+            }
+
+            ExpectedResults++;
+            QueryTicks = 0;
+
+            if (ListRefresh)
+                lblStatus.Text = "Querying " + ExpectedResults + " servers...";
+            else
+                lblStatus.Text = "Querying " + (Selected ? "the selected server" : "server") + " \"" + IP + ":" + Port + "\"...";
+            toolStripProgressBar1.Value = RespondedResults * 100 / ExpectedResults;
+
+            try
+            {
+                IPAddress Address = Array.Find(Dns.GetHostAddresses(IP), A => A.AddressFamily == AddressFamily.InterNetwork);
+                IPEndPoint EndPoint = new IPEndPoint(Address, (ushort)int.Parse(Port));
+                byte[] Data = Encoding.ASCII.GetBytes("QUERY");
+
+                PendingQueries.Add((IP, (ushort)EndPoint.Port, EndPoint, Environment.TickCount));
+                QuerySocket.Send(Data, Data.Length, EndPoint);
+            }
+            catch (SocketException) { }
+            catch (ArgumentException) { }
+        }
+
+        /// <summary>Ends the round of queries, answered or given up.</summary>
+        void EndRound(string Status)
+        {
+            PendingQueries.Clear();
+            InitialLoading = false;
+            MasterUpdate = false;
+
+            lblStatus.Text = Status;
+            toolStripProgressBar1.Value = 100;
+        }
+
+        /// <summary>
+        /// Clears the pool and lists of the tab shown and asks the master server for that tab's
+        /// list. A new socket each time keeps a late answer to an earlier request out.
+        /// </summary>
+        unsafe void FetchServerList()
+        {
+            bool Official = tabControl.SelectedIndex == 2;
+
+            ListFetched[tabControl.SelectedIndex] = true;
+            MasterPool = Official ? pOfficialPool : pRegularPool;
+            Module1.ClearServers(MasterPool);
+
+            MasterUpdate = true;
+            MasterTicks = 0;
+
+            lblStatus.Text = "Fetching the server list from the master server...";
+            toolStripProgressBar1.Value = 0;
+
+            if (MasterSocket != null)
+                MasterSocket.Close();
+            MasterSocket = new UdpClient();
+
+            try
+            {
+                string[] Master = ConfigurationManager.AppSettings["MasterServer"].Split(':');
+                byte[] Data = Encoding.ASCII.GetBytes(Official ? "OFFICIAL" : "LIST");
+
+                MasterSocket.Send(Data, Data.Length, Master[0], int.Parse(Master[1]));
+            }
+            // An address that can't be reached ends in timerServerList_Tick's timeout.
+            catch (SocketException) { }
+
+            timerServerList.Start();
+        }
+
+        /// <summary>
+        /// Starts the game in the saved directory for the server in TargetIP and TargetPort, adding
+        /// the password when one is given. A missing directory or name, or a game that can't be
+        /// started, is reported and nothing starts.
+        /// </summary>
+        unsafe void StartGame(string Pass)
+        {
+            string Directory = pRegistry.GetValue("Directory");
+            string IP = Marshal.PtrToStringAnsi(new IntPtr(TargetIP));
+
+            string Arguments = "-host " + Quote(IP) + " -port " + TargetPort + " -name " + Quote(txtPlayerName.Text);
+            if (Pass != null)
+                Arguments += " -password " + Quote(Pass);
+
+            if (Directory == "")
+                MessageBox.Show("You must browse for your GTA:VC directory first.", "Connect", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+
+            else if (txtPlayerName.Text.Trim() == "")
+                MessageBox.Show("You must enter your name first.", "Connect", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+
+            else
+            {
+                try
+                {
+                    ProcessStartInfo Info = new ProcessStartInfo(Path.Combine(Directory, "gta-vc.exe"), Arguments);
+                    Info.WorkingDirectory = Directory;
+                    Info.UseShellExecute = false;
+                    Process.Start(Info);
+                }
+                catch (Win32Exception Ex)
+                {
+                    MessageBox.Show("The game could not be started: " + Ex.Message, "Connect", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    return;
+                }
+
+                lblStatus.Text = "Connecting to server \"" + IP + ":" + TargetPort + "\"...";
+
+                Marshal.FreeHGlobal(new IntPtr(TargetIP));
+                TargetIP = null;
+            }
+        }
+
+        /// <summary>Quotes an empty argument or one with spaces.</summary>
+        static string Quote(string Value)
+        {
+            return (Value == "" || Value.Contains(" ")) ? "\"" + Value + "\"" : Value;
         }
 
         /// <summary>
@@ -173,6 +319,170 @@ namespace ServerBrowser_20
         {
         }
 
+        private unsafe void Form1_Load(object sender, EventArgs e)
+        {
+            pRegistry = new CRegistry();
+
+            if (pRegistry.IsSet("Name"))
+                txtPlayerName.Text = pRegistry.GetValue("Name");
+
+            if (pRegistry.IsSet("UsePinkUI"))
+                chkUI.Checked = pRegistry.GetValue("UsePinkUI") == "1";
+
+            // Both are set at once, because each resize writes the whole size back.
+            if (pRegistry.IsSet("ClientWidth") && pRegistry.IsSet("ClientHeight"))
+                this.Size = new Size(int.Parse(pRegistry.GetValue("ClientWidth")), int.Parse(pRegistry.GetValue("ClientHeight")));
+
+            if (pRegistry.GetValue("ClientMaximized") == "1")
+                this.WindowState = FormWindowState.Maximized;
+
+            pFavoritePool = (CFavoritePool*)Module1.NewServerPool(listFavoritesMain, listFavoritePlayers);
+            pRegularPool = Module1.NewServerPool(listServersMain, listServerPlayers);
+            pOfficialPool = Module1.NewServerPool(listOfficialMain, listOfficialPlayers);
+
+            FavoritesAdd = new frmFavorites();
+            ServerInfo = new frmServerInformation();
+            Password = new frmPassword();
+
+            QuerySocket = new UdpClient();
+            timerRaknetConnection.Start();
+
+            // Each saved line is IP:Port:Password, split on the first two colons.
+            bool NewRound = true;
+            foreach (string Line in pRegistry.GetValue("Favorites").Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string[] Parts = Line.Split(new char[] { ':' }, 3);
+
+                if (Module1.axl(pFavoritePool, Parts[0], (ushort)int.Parse(Parts[1]), Parts[2], false) == 0)
+                {
+                    InitialLoading = true;
+                    QueryIP(Parts[0], Parts[1], true, NewRound, false);
+                    NewRound = false;
+                }
+            }
+
+            FinishedLoading = true;
+        }
+
+        /// <summary>
+        /// Reads every answer waiting, fills the server's row in each pool that holds it and
+        /// counts it. Answers still missing after 150 ticks (3 seconds) are given up.
+        /// </summary>
+        private unsafe void timerRaknetConnection_Tick(object sender, EventArgs e)
+        {
+            while (QuerySocket.Available > 0)
+            {
+                IPEndPoint From = null;
+                string[] Lines = Encoding.ASCII.GetString(QuerySocket.Receive(ref From)).Split('\n');
+                int Index = PendingQueries.FindIndex(Query => Query.Address.Equals(From));
+
+                ushort Players, MaxPlayers;
+
+                // An answer that no query waits for, or that is malformed, is ignored.
+                if (Index == -1 || Lines.Length != 6 || !ushort.TryParse(Lines[2], out Players) || !ushort.TryParse(Lines[3], out MaxPlayers) || (Lines[4] != "1" && Lines[4] != "0"))
+                    continue;
+
+                var Answered = PendingQueries[Index];
+                PendingQueries.RemoveAt(Index);
+
+                ushort Ping = (ushort)(Environment.TickCount - Answered.Sent);
+
+                foreach (CRegularPool* Pool in new CRegularPool*[] { (CRegularPool*)pFavoritePool, pRegularPool, pOfficialPool })
+                    Module1.UpdateServerEntry(Pool, Answered.IP, Answered.Port, Ping, Lines[4] == "1", Lines[0], Lines[1], Players, MaxPlayers, Lines[5]);
+
+                RespondedResults++;
+                toolStripProgressBar1.Value = RespondedResults * 100 / ExpectedResults;
+
+                if (RespondedResults == ExpectedResults)
+                    EndRound(RespondedResults + " of " + ExpectedResults + " servers have responded.");
+            }
+
+            if (RespondedResults < ExpectedResults && QueryTicks < 150 && ++QueryTicks == 150)
+                EndRound((ExpectedResults - RespondedResults) + " of " + ExpectedResults + " servers did not respond.");
+        }
+
+        /// <summary>
+        /// Polls for the master server's list: each IP:Port becomes a record and row of the pool
+        /// being fetched and is queried. No answer after 150 ticks (3 seconds) is given up.
+        /// </summary>
+        private unsafe void timerServerList_Tick(object sender, EventArgs e)
+        {
+            if (MasterSocket.Available > 0)
+            {
+                timerServerList.Stop();
+
+                IPEndPoint From = null;
+                bool NewRound = true;
+
+                foreach (string Line in Encoding.ASCII.GetString(MasterSocket.Receive(ref From)).Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int DelimiterPos = Line.LastIndexOf(":");
+                    ushort Port;
+
+                    // A line that is not IP:Port is skipped, and so is a server the full pool can't take.
+                    if (DelimiterPos > 0 && ushort.TryParse(Line.Substring(DelimiterPos + 1).Trim(), out Port) && Module1.AddServer(MasterPool, Line.Substring(0, DelimiterPos), Port, "") != null)
+                    {
+                        QueryIP(Line.Substring(0, DelimiterPos), Port.ToString(), true, NewRound, false);
+                        NewRound = false;
+                    }
+                }
+
+                if (NewRound)
+                {
+                    MasterUpdate = false;
+                    lblStatus.Text = "No servers are listed on the master server.";
+                    toolStripProgressBar1.Value = 100;
+                }
+            }
+
+            else if (++MasterTicks == 150)
+            {
+                timerServerList.Stop();
+                MasterUpdate = false;
+                lblStatus.Text = "The master server could not be reached.";
+                toolStripProgressBar1.Value = 100;
+            }
+        }
+
+        private void tabControl_TabIndexChanged(object sender, EventArgs e)
+        {
+            // Remove only applies to favourites, so only the favourites handler turns it back on.
+            btnServerRemove.Enabled = false;
+            btnRefresh.Enabled = false;
+
+            switch (tabControl.SelectedIndex)
+            {
+                case 0:
+                    btnServerAdd.Enabled = true;
+                    addServerToolStripMenuItem.Enabled = true;
+                    listFavoritesMain_SelectedIndexChanged(sender, e);
+                    break;
+
+                case 1:
+                case 2:
+                    btnRefresh.Enabled = true;
+
+                    if (sender == btnRefresh || !ListFetched[tabControl.SelectedIndex])
+                        FetchServerList();
+
+                    if (tabControl.SelectedIndex == 1)
+                        listServersMain_SelectedIndexChanged(sender, e);
+                    else
+                        listOfficialMain_SelectedIndexChanged(sender, e);
+                    break;
+
+                default:
+                    btnConnect.Enabled = false;
+                    btnServerAdd.Enabled = false;
+                    btnServerInfo.Enabled = false;
+                    connectToolStripMenuItem.Enabled = false;
+                    addServerToolStripMenuItem.Enabled = false;
+                    removeServerToolStripMenuItem.Enabled = false;
+                    serverInformationToolStripMenuItem.Enabled = false;
+                    break;
+            }
+        }
+
         private void txtPlayerName_TextChanged(object sender, EventArgs e)
         {
             // pRegistry is null until the form has loaded. Text set before that point is not
@@ -258,6 +568,70 @@ namespace ServerBrowser_20
                     ServerInfo.txtIPPort.SelectAll();
                 }
             }
+        }
+
+        private unsafe void btnConnect_Click(object sender, EventArgs e)
+        {
+            ListView View;
+            CRegularPool* Pool;
+
+            switch (tabControl.SelectedIndex)
+            {
+                case 0: View = listFavoritesMain; Pool = (CRegularPool*)pFavoritePool; break;
+                case 1: View = listServersMain; Pool = pRegularPool; break;
+                case 2: View = listOfficialMain; Pool = pOfficialPool; break;
+
+                default:
+                    return;
+            }
+
+            if (View.SelectedItems.Count == 1)
+            {
+                string Data = View.SelectedItems[0].Tag.ToString();
+                int DelimiterPos = Data.IndexOf(":");
+
+                string IP = Data.Substring(0, DelimiterPos);
+
+                // A target that was never connected to, its password dialog cancelled, is freed here.
+                if (TargetIP != null)
+                    Marshal.FreeHGlobal(new IntPtr(TargetIP));
+
+                TargetIP = ConvertString(IP);
+                TargetPort = (ushort)int.Parse(Data.Substring(DelimiterPos + 1));
+
+                CRegular* Server = Module1.ezc(Pool, IP, TargetPort);
+
+                // The locked flag at offset 12 comes from the server's last answer. Only a favourite
+                // offers to remember the password, and shows the one it keeps.
+                if (Server != null && *(bool*)((byte*)Server + 12))
+                {
+                    if (tabControl.SelectedIndex == 0)
+                        InitializeAndDisplayPasswordForm(true, Module1.GetServerPassword(Server));
+                    else
+                        InitializeAndDisplayPasswordForm(false, null);
+                }
+                else
+                    StartGame(null);
+            }
+        }
+
+        private unsafe void Password_btnConnect_Click(object sender, EventArgs e)
+        {
+            string Pass = Password.txtPassword.Text;
+
+            if (Password.chkRemember.Visible && Password.chkRemember.Checked)
+            {
+                CRegular* Server = Module1.ezc((CRegularPool*)pFavoritePool, Marshal.PtrToStringAnsi(new IntPtr(TargetIP)), TargetPort);
+
+                if (Server != null)
+                {
+                    Module1.SetServerPassword(Server, Pass);
+                    Module1.SaveFavorites(pFavoritePool);
+                }
+            }
+
+            Password.Close();
+            StartGame(Pass);
         }
 
         private void InitializeAndDisplayPasswordForm(bool DisplayCheckBox, string InitialText)
