@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -107,5 +108,28 @@ public sealed class Browser : IDisposable
     {
         Form.Close();
         Form.Dispose();
+    }
+}
+
+/// <summary>Runs the stand-in server on 127.0.0.1 for the length of a test.</summary>
+public sealed class StandIn : IDisposable
+{
+    readonly Process Server;
+
+    public StandIn(params string[] Args)
+    {
+        ProcessStartInfo Info = new ProcessStartInfo("mono", "StandInServer.exe \"" + string.Join("\" \"", Args) + "\"");
+        Info.WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory;
+        Info.UseShellExecute = false;
+        Info.RedirectStandardOutput = true;
+        Server = Process.Start(Info);
+        // It says so once its port is bound.
+        Server.StandardOutput.ReadLine();
+    }
+
+    public void Dispose()
+    {
+        Server.Kill();
+        Server.WaitForExit();
     }
 }

@@ -407,7 +407,8 @@ namespace ServerBrowser_20
         /// </summary>
         private unsafe void timerServerList_Tick(object sender, EventArgs e)
         {
-            if (MasterSocket.Available > 0)
+            // Poll also sees an empty list, which Available counts as no data.
+            if (MasterSocket.Client.Poll(0, SelectMode.SelectRead))
             {
                 timerServerList.Stop();
 

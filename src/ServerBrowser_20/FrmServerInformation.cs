@@ -5,7 +5,6 @@
  * system colours.
  */
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,7 +22,6 @@ namespace ServerBrowser_20.ServerBrowser_20 {
     public TextBox txtServerName;
     public TextBox txtModeName;
     public TextBox txtCurrentPlayers;
-    private Container components;
 
     public frmServerInformation()
     {
@@ -89,15 +87,6 @@ public void ToggleUIColors(bool Enabled)
     this.Text = "Server information";
   this.ResumeLayout(false);
   this.PerformLayout();
-}
-
-protected override void Dispose(bool disposing)
-{
-  if (disposing && this.components != null)
-  {
-    ((IDisposable)this.components).Dispose();
-  }
-  base.Dispose(disposing);
 }
 
 }
