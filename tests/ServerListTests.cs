@@ -90,4 +90,24 @@ public class ServerListTests
             Assert.True(Browser.WaitFor(() => B.Get<ToolStripStatusLabel>("lblStatus").Text == "The master server could not be reached."));
         }
     }
+
+    [Fact]
+    public void TheToolbarFollowsTheTabShown()
+    {
+        Browser.Settings(true).SetValue("Favorites", "127.0.0.1:7204:\n");
+        using (var B = new Browser())
+        {
+            B.Select("listFavoritesMain", "127.0.0.1:7204");
+            TabControl Tabs = B.Get<TabControl>("tabControl");
+            string[] Buttons = { "btnConnect", "btnServerAdd", "btnServerRemove", "btnRefresh", "btnServerInfo" };
+            System.Func<string> Enabled = () => string.Concat(Buttons.Select(Name => B.Get<ToolStripButton>(Name).Enabled ? "1" : "0"));
+
+            Tabs.SelectedIndex = 1;
+            Assert.Equal("00010", Enabled());
+            Tabs.SelectedIndex = 3;
+            Assert.Equal("00000", Enabled());
+            Tabs.SelectedIndex = 0;
+            Assert.Equal("11101", Enabled());
+        }
+    }
 }
