@@ -48,17 +48,19 @@ public class ConnectTests
             Assert.True(Browser.WaitFor(() => B.Form.listFavoritesMain.Items[0].SubItems[0].Text == "Yes"));
             B.Select("listFavoritesMain", "127.0.0.1:7302");
 
-            bool Remember = false;
+            bool Remember = false, VisualStyle = true;
             Browser.OnDialog(Dialog =>
             {
                 frmPassword Password = (frmPassword)Dialog;
                 Remember = Password.chkRemember.Visible;
+                VisualStyle = Password.btnConnect.UseVisualStyleBackColor;
                 Password.txtPassword.Text = "pw";
                 Password.btnConnect.PerformClick();
             });
             B.Get<ToolStripButton>("btnConnect").PerformClick();
 
             Assert.True(Remember);
+            Assert.False(VisualStyle);
             Assert.Equal("<-host> <127.0.0.1> <-port> <7302> <-name> <Pinky> <-password> <pw> \n", Launched());
             Assert.Equal("127.0.0.1:7302:pw\n", Browser.Settings().GetValue("Favorites"));
 

@@ -32,6 +32,7 @@ public class FavoritesTests
     [InlineData(" ", "7001")]
     [InlineData("127.0.0.1", "")]
     [InlineData("127.0.0.1", "70a1")]
+    [InlineData("127.0.0.1", "70000")]
     public void AnIncompleteFavouriteIsKeptOut(string IP, string Port)
     {
         Browser.Settings(true);

@@ -714,9 +714,9 @@ namespace ServerBrowser_20
                     }
                 }
 
-                if (!IsNumeric)
+                if (!IsNumeric || int.Parse(Port) > ushort.MaxValue)
                 {
-                    MessageBox.Show("The server port must be an integer.", "Syntax Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    MessageBox.Show("The server port must be an integer from 0 to 65535.", "Syntax Error", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
 
                     FavoritesAdd.txtPort.Focus();
                 }

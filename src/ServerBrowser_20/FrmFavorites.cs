@@ -137,7 +137,7 @@ public void ToggleUIColors(bool Enabled)
 private void frmFavorites_Load(object sender, EventArgs e)
 {
   // Focus starts in the password box even though the IP box has tab index 0.
-  this.txtPassword.Focus();
+  this.ActiveControl = this.txtPassword;
 }
 
 protected override void Dispose(bool disposing)
@@ -175,9 +175,9 @@ protected override void Dispose(bool disposing)
 public void ToggleUIColors(bool Enabled)
 {
   this.btnConnect.BackColor = Enabled ? Color.FromArgb(193, 255, 193) : SystemColors.Control;
-  this.btnConnect.UseVisualStyleBackColor = true;
+  this.btnConnect.UseVisualStyleBackColor = !Enabled;
   this.btnCancel.BackColor = Enabled ? Color.FromArgb(193, 255, 193) : SystemColors.Control;
-  this.btnCancel.UseVisualStyleBackColor = true;
+  this.btnCancel.UseVisualStyleBackColor = !Enabled;
   this.txtPassword.BackColor = Enabled ? Color.FromArgb(193, 255, 193) : SystemColors.Window;
   this.chkRemember.UseVisualStyleBackColor = true;
   this.BackColor = Enabled ? Color.FromArgb(255, 185, 255) : SystemColors.Control;
