@@ -71,7 +71,7 @@ public class FavoritesTests
             Assert.Equal("127.0.0.1:7002:\n", Saved());
 
             B.Select("listFavoritesMain", "127.0.0.1:7002");
-            B.Call("listFavoritesMain_KeyPress", B.Form.listFavoritesMain, new KeyEventArgs(Keys.Delete));
+            B.Call("listFavoritesMain_KeyDown", B.Form.listFavoritesMain, new KeyEventArgs(Keys.Delete));
 
             Assert.Empty(Rows(B));
             Assert.Equal("", Saved());

@@ -60,7 +60,7 @@ namespace ServerBrowser_20
     private System.Windows.Forms.ColumnHeader columnHeader13;
     private System.Windows.Forms.ColumnHeader columnHeader14;
     private System.Windows.Forms.TabPage tabNewsFeed;
-    private System.Windows.Forms.Timer timerRaknetConnection;
+    private System.Windows.Forms.Timer timerQuery;
     private System.Windows.Forms.Timer timerServerList;
     private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
     private System.Windows.Forms.LinkLabel linkLabel1;
@@ -165,7 +165,7 @@ namespace ServerBrowser_20
       this.columnHeader14 = new System.Windows.Forms.ColumnHeader();
       this.tabNewsFeed = new System.Windows.Forms.TabPage();
       this.webBrowser1 = new System.Windows.Forms.WebBrowser();
-      this.timerRaknetConnection = new System.Windows.Forms.Timer(this.components);
+      this.timerQuery = new System.Windows.Forms.Timer(this.components);
       this.timerServerList = new System.Windows.Forms.Timer(this.components);
       this.linkLabel1 = new System.Windows.Forms.LinkLabel();
       this.linkLabel2 = new System.Windows.Forms.LinkLabel();
@@ -248,7 +248,7 @@ namespace ServerBrowser_20
       this.btnRefresh.Size = new System.Drawing.Size(23, 22);
       this.btnRefresh.Text = "toolStripButton7";
       this.btnRefresh.ToolTipText = "Refresh the main servers list or the official servers list.";
-      this.btnRefresh.Click += new System.EventHandler(this.tabControl_TabIndexChanged);
+      this.btnRefresh.Click += new System.EventHandler(this.tabControl_SelectedIndexChanged);
       this.toolStripSeparator2.Name = "toolStripSeparator2";
       this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
       this.btnServerInfo.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
@@ -571,7 +571,7 @@ namespace ServerBrowser_20
       this.tabControl.ShowToolTips = true;
       this.tabControl.Size = new System.Drawing.Size(784, 491);
       this.tabControl.TabIndex = 4;
-      this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_TabIndexChanged);
+      this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
       this.tabFavoritesMain.BackColor = System.Drawing.Color.Transparent;
       this.tabFavoritesMain.Controls.Add((System.Windows.Forms.Control) this.splitFavorite);
       this.tabFavoritesMain.Location = new System.Drawing.Point(4, 25);
@@ -619,8 +619,8 @@ namespace ServerBrowser_20
       this.listFavoritesMain.View = System.Windows.Forms.View.Details;
       this.listFavoritesMain.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.list_DoubleClick);
       this.listFavoritesMain.SelectedIndexChanged += new System.EventHandler(this.listFavoritesMain_SelectedIndexChanged);
-      this.listFavoritesMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listFavoritesMain_Clicked);
-      this.listFavoritesMain.KeyDown += new System.Windows.Forms.KeyEventHandler(this.listFavoritesMain_KeyPress);
+      this.listFavoritesMain.MouseDown += new System.Windows.Forms.MouseEventHandler(this.listFavoritesMain_MouseDown);
+      this.listFavoritesMain.KeyDown += new System.Windows.Forms.KeyEventHandler(this.listFavoritesMain_KeyDown);
       this.colLocked1.Text = "Locked";
       this.colLocked1.Width = 65;
       this.colPing.Text = "Ping";
@@ -742,8 +742,8 @@ namespace ServerBrowser_20
       this.webBrowser1.Url = new Uri("http://www.pink-portal.example/browser_news/news.php", UriKind.Absolute);
       this.webBrowser1.WebBrowserShortcutsEnabled = false;
       this.webBrowser1.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.WebBrowser_PageLoaded);
-      this.timerRaknetConnection.Interval = 20;
-      this.timerRaknetConnection.Tick += new System.EventHandler(this.timerRaknetConnection_Tick);
+      this.timerQuery.Interval = 20;
+      this.timerQuery.Tick += new System.EventHandler(this.timerQuery_Tick);
       this.timerServerList.Interval = 20;
       this.timerServerList.Tick += new System.EventHandler(this.timerServerList_Tick);
       this.linkLabel1.ActiveLinkColor = System.Drawing.Color.Blue;

@@ -345,7 +345,7 @@ namespace ServerBrowser_20
             Password = new frmPassword();
 
             QuerySocket = new UdpClient();
-            timerRaknetConnection.Start();
+            timerQuery.Start();
 
             // Each saved line is IP:Port:Password, split on the first two colons.
             bool NewRound = true;
@@ -368,7 +368,7 @@ namespace ServerBrowser_20
         /// Reads every answer waiting, fills the server's row in each pool that holds it and
         /// counts it. Answers still missing after 150 ticks (3 seconds) are given up.
         /// </summary>
-        private unsafe void timerRaknetConnection_Tick(object sender, EventArgs e)
+        private unsafe void timerQuery_Tick(object sender, EventArgs e)
         {
             while (QuerySocket.Available > 0)
             {
@@ -445,7 +445,7 @@ namespace ServerBrowser_20
             }
         }
 
-        private void tabControl_TabIndexChanged(object sender, EventArgs e)
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Remove only applies to favourites, so only the favourites handler turns it back on.
             btnServerRemove.Enabled = false;
@@ -830,7 +830,7 @@ namespace ServerBrowser_20
             FavoritesAdd.Close();
         }
 
-        private void listFavoritesMain_KeyPress(object sender, KeyEventArgs e)
+        private void listFavoritesMain_KeyDown(object sender, KeyEventArgs e)
         {
             // A KeyValue of 46 is Keys.Delete, so pressing Delete removes the selected favourite.
             if (e.KeyValue == 46)
@@ -877,7 +877,7 @@ namespace ServerBrowser_20
             }
         }
 
-        private void listFavoritesMain_Clicked(object sender, MouseEventArgs e)
+        private void listFavoritesMain_MouseDown(object sender, MouseEventArgs e)
         {
             // MouseDown is routed here as well, so clicking a row that is already selected still
             // re-queries it. SelectedIndexChanged alone would not fire in that case.
