@@ -88,7 +88,7 @@ namespace ServerBrowser_20
 
     private void InitializeComponent()
     {
-      this.components = (System.ComponentModel.IContainer) new System.ComponentModel.Container();
+      this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof (Form1));
       this.toolStrip1 = new System.Windows.Forms.ToolStrip();
       this.btnConnect = new System.Windows.Forms.ToolStripButton();
@@ -193,19 +193,19 @@ namespace ServerBrowser_20
       this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
       this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[13]
       {
-        (System.Windows.Forms.ToolStripItem) this.btnConnect,
-        (System.Windows.Forms.ToolStripItem) this.btnServerAdd,
-        (System.Windows.Forms.ToolStripItem) this.btnServerRemove,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator4,
-        (System.Windows.Forms.ToolStripItem) this.btnRefresh,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator2,
-        (System.Windows.Forms.ToolStripItem) this.btnServerInfo,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator3,
-        (System.Windows.Forms.ToolStripItem) this.btnBrowse,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator1,
-        (System.Windows.Forms.ToolStripItem) this.lblPlayerName,
-        (System.Windows.Forms.ToolStripItem) this.txtPlayerName,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator5
+        this.btnConnect,
+        this.btnServerAdd,
+        this.btnServerRemove,
+        this.toolStripSeparator4,
+        this.btnRefresh,
+        this.toolStripSeparator2,
+        this.btnServerInfo,
+        this.toolStripSeparator3,
+        this.btnBrowse,
+        this.toolStripSeparator1,
+        this.lblPlayerName,
+        this.txtPlayerName,
+        this.toolStripSeparator5
       });
       this.toolStrip1.Location = new System.Drawing.Point(0, 24);
       this.toolStrip1.Name = "toolStrip1";
@@ -288,8 +288,8 @@ namespace ServerBrowser_20
       this.menuStrip1.BackColor = System.Drawing.Color.FromArgb(224, 114, 177);
       this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[2]
       {
-        (System.Windows.Forms.ToolStripItem) this.fileToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.aboutToolStripMenuItem
+        this.fileToolStripMenuItem,
+        this.aboutToolStripMenuItem
       });
       this.menuStrip1.Location = new System.Drawing.Point(0, 0);
       this.menuStrip1.Name = "menuStrip1";
@@ -298,7 +298,7 @@ namespace ServerBrowser_20
       this.menuStrip1.Text = "menuStrip1";
       this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[1]
       {
-        (System.Windows.Forms.ToolStripItem) this.quitToolStripMenuItem
+        this.quitToolStripMenuItem
       });
       this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
       this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
@@ -311,17 +311,17 @@ namespace ServerBrowser_20
       this.quitToolStripMenuItem.Click += new System.EventHandler(this.quitToolStripMenuItem_Click);
       this.aboutToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[11]
       {
-        (System.Windows.Forms.ToolStripItem) this.ralneRiaTeamToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.toolStripSeparator6,
-        (System.Windows.Forms.ToolStripItem) this.gTAGamingToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.xServerzToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.proServerzServerHostingCompanyToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.serverHexServerHostingCompanyToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.serverFFSServerHostingCompanyToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.ankeborgsPlaygroundRolePlayCommunityToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.libertyUnleashedModificationToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.rebelToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.nowOrNeverRolePlayClanNoNToolStripMenuItem
+        this.ralneRiaTeamToolStripMenuItem,
+        this.toolStripSeparator6,
+        this.gTAGamingToolStripMenuItem,
+        this.xServerzToolStripMenuItem,
+        this.proServerzServerHostingCompanyToolStripMenuItem,
+        this.serverHexServerHostingCompanyToolStripMenuItem,
+        this.serverFFSServerHostingCompanyToolStripMenuItem,
+        this.ankeborgsPlaygroundRolePlayCommunityToolStripMenuItem,
+        this.libertyUnleashedModificationToolStripMenuItem,
+        this.rebelToolStripMenuItem,
+        this.nowOrNeverRolePlayClanNoNToolStripMenuItem
       });
       this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
       this.aboutToolStripMenuItem.Size = new System.Drawing.Size(55, 20);
@@ -381,8 +381,8 @@ namespace ServerBrowser_20
       this.statusStrip1.BackColor = System.Drawing.Color.FromArgb(255, 153, 255);
       this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[2]
       {
-        (System.Windows.Forms.ToolStripItem) this.lblStatus,
-        (System.Windows.Forms.ToolStripItem) this.toolStripProgressBar1
+        this.lblStatus,
+        this.toolStripProgressBar1
       });
       this.statusStrip1.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
       this.statusStrip1.Location = new System.Drawing.Point(0, 542);
@@ -445,11 +445,11 @@ namespace ServerBrowser_20
       this.contextFavorites.BackColor = System.Drawing.Color.FromArgb(255, 185, 255);
       this.contextFavorites.Items.AddRange(new System.Windows.Forms.ToolStripItem[5]
       {
-        (System.Windows.Forms.ToolStripItem) this.connectToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.addServerToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.removeServerToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.serverInformationToolStripMenuItem,
-        (System.Windows.Forms.ToolStripItem) this.quitToolStripMenuItem1
+        this.connectToolStripMenuItem,
+        this.addServerToolStripMenuItem,
+        this.removeServerToolStripMenuItem,
+        this.serverInformationToolStripMenuItem,
+        this.quitToolStripMenuItem1
       });
       this.contextFavorites.Name = "contextFavorites";
       this.contextFavorites.Size = new System.Drawing.Size(173, 114);
@@ -558,10 +558,10 @@ namespace ServerBrowser_20
       this.columnHeader12.Text = "Name";
       this.columnHeader12.Width = 153;
       this.tabControl.Appearance = System.Windows.Forms.TabAppearance.FlatButtons;
-      this.tabControl.Controls.Add((System.Windows.Forms.Control) this.tabFavoritesMain);
-      this.tabControl.Controls.Add((System.Windows.Forms.Control) this.tabPage2);
-      this.tabControl.Controls.Add((System.Windows.Forms.Control) this.tabPage3);
-      this.tabControl.Controls.Add((System.Windows.Forms.Control) this.tabNewsFeed);
+      this.tabControl.Controls.Add(this.tabFavoritesMain);
+      this.tabControl.Controls.Add(this.tabPage2);
+      this.tabControl.Controls.Add(this.tabPage3);
+      this.tabControl.Controls.Add(this.tabNewsFeed);
       this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
       this.tabControl.Location = new System.Drawing.Point(0, 51);
       this.tabControl.Multiline = true;
@@ -573,7 +573,7 @@ namespace ServerBrowser_20
       this.tabControl.TabIndex = 4;
       this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
       this.tabFavoritesMain.BackColor = System.Drawing.Color.Transparent;
-      this.tabFavoritesMain.Controls.Add((System.Windows.Forms.Control) this.splitFavorite);
+      this.tabFavoritesMain.Controls.Add(this.splitFavorite);
       this.tabFavoritesMain.Location = new System.Drawing.Point(4, 25);
       this.tabFavoritesMain.Name = "tabFavoritesMain";
       this.tabFavoritesMain.Padding = new System.Windows.Forms.Padding(3);
@@ -586,8 +586,8 @@ namespace ServerBrowser_20
       this.splitFavorite.Dock = System.Windows.Forms.DockStyle.Fill;
       this.splitFavorite.Location = new System.Drawing.Point(3, 3);
       this.splitFavorite.Name = "splitFavorite";
-      this.splitFavorite.Panel1.Controls.Add((System.Windows.Forms.Control) this.listFavoritesMain);
-      this.splitFavorite.Panel2.Controls.Add((System.Windows.Forms.Control) this.listFavoritePlayers);
+      this.splitFavorite.Panel1.Controls.Add(this.listFavoritesMain);
+      this.splitFavorite.Panel2.Controls.Add(this.listFavoritePlayers);
       this.splitFavorite.Size = new System.Drawing.Size(770, 456);
       this.splitFavorite.SplitterDistance = 563;
       this.splitFavorite.TabIndex = 0;
@@ -658,7 +658,7 @@ namespace ServerBrowser_20
       this.clmID.Width = 50;
       this.columnHeader15.Text = "Name";
       this.columnHeader15.Width = 153;
-      this.tabPage2.Controls.Add((System.Windows.Forms.Control) this.splitServer);
+      this.tabPage2.Controls.Add(this.splitServer);
       this.tabPage2.Location = new System.Drawing.Point(4, 25);
       this.tabPage2.Name = "tabPage2";
       this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -671,12 +671,12 @@ namespace ServerBrowser_20
       this.splitServer.Dock = System.Windows.Forms.DockStyle.Fill;
       this.splitServer.Location = new System.Drawing.Point(3, 3);
       this.splitServer.Name = "splitServer";
-      this.splitServer.Panel1.Controls.Add((System.Windows.Forms.Control) this.listServersMain);
-      this.splitServer.Panel2.Controls.Add((System.Windows.Forms.Control) this.listServerPlayers);
+      this.splitServer.Panel1.Controls.Add(this.listServersMain);
+      this.splitServer.Panel2.Controls.Add(this.listServerPlayers);
       this.splitServer.Size = new System.Drawing.Size(770, 456);
       this.splitServer.SplitterDistance = 563;
       this.splitServer.TabIndex = 1;
-      this.tabPage3.Controls.Add((System.Windows.Forms.Control) this.splitOfficial);
+      this.tabPage3.Controls.Add(this.splitOfficial);
       this.tabPage3.Location = new System.Drawing.Point(4, 25);
       this.tabPage3.Name = "tabPage3";
       this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -689,8 +689,8 @@ namespace ServerBrowser_20
       this.splitOfficial.Dock = System.Windows.Forms.DockStyle.Fill;
       this.splitOfficial.Location = new System.Drawing.Point(3, 3);
       this.splitOfficial.Name = "splitOfficial";
-      this.splitOfficial.Panel1.Controls.Add((System.Windows.Forms.Control) this.listOfficialMain);
-      this.splitOfficial.Panel2.Controls.Add((System.Windows.Forms.Control) this.listOfficialPlayers);
+      this.splitOfficial.Panel1.Controls.Add(this.listOfficialMain);
+      this.splitOfficial.Panel2.Controls.Add(this.listOfficialPlayers);
       this.splitOfficial.Size = new System.Drawing.Size(770, 456);
       this.splitOfficial.SplitterDistance = 563;
       this.splitOfficial.TabIndex = 2;
@@ -721,7 +721,7 @@ namespace ServerBrowser_20
       this.columnHeader13.Width = 50;
       this.columnHeader14.Text = "Name";
       this.columnHeader14.Width = 153;
-      this.tabNewsFeed.Controls.Add((System.Windows.Forms.Control) this.webBrowser1);
+      this.tabNewsFeed.Controls.Add(this.webBrowser1);
       this.tabNewsFeed.Location = new System.Drawing.Point(4, 25);
       this.tabNewsFeed.Name = "tabNewsFeed";
       this.tabNewsFeed.Size = new System.Drawing.Size(776, 462);
@@ -781,13 +781,13 @@ namespace ServerBrowser_20
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.BackColor = System.Drawing.SystemColors.Control;
       this.ClientSize = new System.Drawing.Size(784, 564);
-      this.Controls.Add((System.Windows.Forms.Control) this.chkUI);
-      this.Controls.Add((System.Windows.Forms.Control) this.linkLabel2);
-      this.Controls.Add((System.Windows.Forms.Control) this.linkLabel1);
-      this.Controls.Add((System.Windows.Forms.Control) this.tabControl);
-      this.Controls.Add((System.Windows.Forms.Control) this.statusStrip1);
-      this.Controls.Add((System.Windows.Forms.Control) this.toolStrip1);
-      this.Controls.Add((System.Windows.Forms.Control) this.menuStrip1);
+      this.Controls.Add(this.chkUI);
+      this.Controls.Add(this.linkLabel2);
+      this.Controls.Add(this.linkLabel1);
+      this.Controls.Add(this.tabControl);
+      this.Controls.Add(this.statusStrip1);
+      this.Controls.Add(this.toolStrip1);
+      this.Controls.Add(this.menuStrip1);
       this.Icon = (System.Drawing.Icon) componentResourceManager.GetObject("$this.Icon");
       this.MainMenuStrip = this.menuStrip1;
       this.Name = "Form1";
