@@ -48,22 +48,7 @@ internal unsafe partial class Module1
     
     internal static unsafe RemoteClient* NewRemoteClient()
     {
-        RemoteClient* buff = (RemoteClient*)@new(10u);
-        bool flag = false;
-        RemoteClient* result;
-        try
-        {
-            result = buff;
-            flag = true;
-        }
-        finally
-        {
-            if (!flag)
-            {
-                delete(buff);
-            }
-        }
-        return result;
+        return (RemoteClient*)@new(10u);
     }
     
     internal static unsafe TCPInterface.ThisPtrPlusSysAddr* NewThisPtrPlusSysAddr()
@@ -96,7 +81,7 @@ internal unsafe partial class Module1
         // 1073741823 is the largest count whose byte size, count * 4, still fits in 32 bits. A
         // negative count becomes a huge uint and fails the test, so ezt gets 0xFFFFFFFF instead of
         // a wrapped size. Count 5 asks for 20 bytes.
-        if ((uint)count <= ((uint)1073741823))
+        if ((uint)count <= 1073741823u)
         {
             size = (count << 2);
         }
@@ -207,9 +192,8 @@ internal unsafe partial class Module1
             // typed characters become two.
             if ((uint)*cursor > 0u)
             {
-                uint i_1 = (uint)(*cursor - 1);
-                *cursor = (int)i_1;
-                textInput[i_1] = 0;
+                *cursor = *cursor - 1;
+                textInput[*cursor] = 0;
             }
         }
         else if ((byte)(c + 224) <= 94u)
@@ -323,7 +307,7 @@ internal unsafe partial class Module1
     {
         int size;
         // Uses the same 32-bit size guard as NewRemoteClientArray.
-        if ((uint)count <= ((uint)1073741823))
+        if ((uint)count <= 1073741823u)
         {
             size = (count << 2);
         }
@@ -382,7 +366,7 @@ internal unsafe partial class Module1
                 }
                 else
                 {
-                    intLoop = (ushort)(intLoop + 1u);
+                    intLoop++;
                 }
             } while (!found && intLoop < ayb((bd*)((byte*)pool + 8000)).Items.Count);
 
@@ -436,9 +420,7 @@ internal unsafe partial class Module1
                                 {
                                     ListViewItem listItem = new ListViewItem(strVal2);
                                     listItem.SubItems.Add(localStr);
-                                    ListViewItem[] SubItems = new ListViewItem[1];
-                                    SubItems[0] = listItem;
-                                    playerList.Items.AddRange(SubItems);
+                                    playerList.Items.Add(listItem);
                                 }
                             }
                         }
@@ -473,7 +455,7 @@ internal unsafe partial class Module1
         // Only the target of the existing handle changes, so the record keeps the same handle
         // value.
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)((byte*)server + 8)));
-        handle.Target = (object)Password;
+        handle.Target = Password;
     }
     
     internal static unsafe void SetServerPort(CRegular* server, ushort Port)
@@ -485,6 +467,6 @@ internal unsafe partial class Module1
     {
         // As with the password, the IP handle stays and only its target string is replaced.
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)server));
-        handle.Target = (object)IP;
+        handle.Target = IP;
     }
 }

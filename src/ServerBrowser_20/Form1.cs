@@ -832,9 +832,9 @@ namespace ServerBrowser_20
 
         private void listFavoritesMain_KeyDown(object sender, KeyEventArgs e)
         {
-            // A KeyValue of 46 is Keys.Delete, so pressing Delete removes the selected favourite.
-            if (e.KeyValue == 46)
-                this.btnServerRemove_Click(sender, (EventArgs)null);
+            // Pressing Delete removes the selected favourite.
+            if (e.KeyCode == Keys.Delete)
+                this.btnServerRemove_Click(sender, null);
         }
 
         private void listFavoritesMain_SelectedIndexChanged(object sender, EventArgs e)
@@ -1030,10 +1030,8 @@ namespace ServerBrowser_20
             TogglePinkUI(chkUI.Checked); //If chkUI is checked then toggle the pink GUI on. Simple
 
             // The setting is stored as the string "1" or "0".
-            byte Value = chkUI.Checked ? (byte)1 : (byte)0;
-
             if (pRegistry != null)
-                pRegistry.SetValue("UsePinkUI", Value.ToString());
+                pRegistry.SetValue("UsePinkUI", chkUI.Checked ? "1" : "0");
         }
         
         #endregion
@@ -1054,11 +1052,8 @@ namespace ServerBrowser_20
             {
                 // Width and Height are the outer window size, including borders and caption, even
                 // though the keys are named Client.
-                int X = this.Width;
-                pRegistry.SetValue("ClientWidth", X.ToString());
-
-                int Y = this.Height;
-                pRegistry.SetValue("ClientHeight", Y.ToString());
+                pRegistry.SetValue("ClientWidth", this.Width.ToString());
+                pRegistry.SetValue("ClientHeight", this.Height.ToString());
 
                 if (this.WindowState == FormWindowState.Maximized)
                     pRegistry.SetValue("ClientMaximized", "1");

@@ -118,9 +118,7 @@ public void ToggleUIColors(bool Enabled)
     this.AutoScaleMode = AutoScaleMode.Font;
     this.BackColor = Color.FromArgb(255, 185, 255);
     this.ClientSize = new Size(479, 132);
-    Control.ControlCollection controls = base.Controls;
-    Control[] controlArray1 = new Control[] { this.txtPassword, this.txtPort, this.txtIP, this.btnCancel, this.btnOk, this.lblPassword, this.lblPort, this.lblServerIP };
-    controls.AddRange(controlArray1);
+    this.Controls.AddRange(new Control[] { this.txtPassword, this.txtPort, this.txtIP, this.btnCancel, this.btnOk, this.lblPassword, this.lblPort, this.lblServerIP });
     this.FormBorderStyle = FormBorderStyle.FixedDialog;
     this.MaximizeBox = false;
     this.MinimizeBox = false;
@@ -144,7 +142,7 @@ protected override void Dispose(bool disposing)
 {
   if (disposing && this.components != null)
   {
-    ((IDisposable)this.components).Dispose();
+    this.components.Dispose();
   }
   base.Dispose(disposing);
 }
@@ -233,9 +231,7 @@ public void ToggleUIColors(bool Enabled)
     this.AutoScaleMode = AutoScaleMode.Font;
     this.BackColor = Color.FromArgb(255, 185, 255);
     this.ClientSize = new Size(446, 138);
-    Control.ControlCollection controls = base.Controls;
-    Control[] controlArray1 = new Control[] { this.chkRemember, this.txtPassword, this.btnCancel, this.btnConnect, this.lblEnterPassword };
-    controls.AddRange(controlArray1);
+    this.Controls.AddRange(new Control[] { this.chkRemember, this.txtPassword, this.btnCancel, this.btnConnect, this.lblEnterPassword });
     this.FormBorderStyle = FormBorderStyle.FixedToolWindow;
     this.MaximizeBox = false;
     this.MinimizeBox = false;
@@ -252,7 +248,7 @@ protected override void Dispose(bool disposing)
 {
   if (disposing && this.components != null)
   {
-    ((IDisposable)this.components).Dispose();
+    this.components.Dispose();
   }
   base.Dispose(disposing);
 }
