@@ -879,8 +879,8 @@ namespace ServerBrowser_20
 
         private void listFavoritesMain_MouseDown(object sender, MouseEventArgs e)
         {
-            // MouseDown is routed here as well, so clicking a row that is already selected still
-            // re-queries it. SelectedIndexChanged alone would not fire in that case.
+            // Every mouse press runs the selection handler, so clicking a row that is already
+            // selected still re-queries it. SelectedIndexChanged alone would not fire in that case.
             listFavoritesMain_SelectedIndexChanged(sender, EventArgs.Empty);
         }
 
